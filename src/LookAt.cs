@@ -1,5 +1,6 @@
 [global::System.Serializable]
 public partial class LookAt : global::UnityEngine.MonoBehaviour {
+    public float speed;
     public LookAt() {
         speed = 4f;
     }
